@@ -4,7 +4,7 @@ public class TriggerRepositions : MonoBehaviour {
 	
 	public AddBlocks posicionador;
 
-	void OnTriggerEnter2D(Collider2D other){
+	public void OnTriggerEnter2D(Collider2D other){
 		if (other != null) {
 			if (other.transform.tag == "Block") {
 				// Collider is a child of the block; the block's parent holds the Container whose
